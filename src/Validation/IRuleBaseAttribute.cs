@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using DevExpress.ExpressApp.DC;
 using DevExpress.ExpressApp.Model;
-using DevExpress.Utils;
 namespace DevExpress.Persistent.Validation {
     /// <summary>
     /// CreateRule builds the rule from the attribute. DeclaringClass and DeclaringProperty record

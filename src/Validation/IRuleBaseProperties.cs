@@ -3,7 +3,6 @@ using DevExpress.ExpressApp.DC;
 using System;
 using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Model.Core;
-using DevExpress.ExpressApp;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
 using System.ComponentModel.Design;

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using DevExpress.ExpressApp.DC;
 using DevExpress.ExpressApp.Model;
-using DevExpress.ExpressApp;
 using System.ComponentModel.Design;
 namespace DevExpress.Persistent.Validation {
     /// <summary>
